@@ -1,4 +1,3 @@
-using IxvoLio.Abp.Todo;
 using Volo.Abp.Domain;
 using Volo.Abp.Modularity;
 

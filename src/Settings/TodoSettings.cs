@@ -1,5 +1,3 @@
-using Volo.Abp.Settings;
-
 namespace IxvoLio.Abp.Todo.Settings
 {
     public static class TodoSettings
